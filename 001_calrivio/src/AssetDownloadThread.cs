@@ -46,7 +46,7 @@ namespace calrivio
         /// </summary>
         public bool AssetExists(string url)
         {
-            return AssetBundleManager.FileExistInCachedSandboxFileList(Application.persistentDataPath + "/" + url, true);
+            return AssetBundleManager.FileExistInCachedSandboxFileList(SandboxPath(url), true);
         }
 
         /// <summary>
@@ -93,10 +93,15 @@ namespace calrivio
                     file = m_Finished.Dequeue();
                 }
                 if (file.Result)
-                    AssetBundleManager.AddToCachedSandboxFileList(Application.persistentDataPath + "/" + file.PathName);
+                    AssetBundleManager.AddToCachedSandboxFileList(SandboxPath(file.PathName));
                 if (file.cbFinished != null)
                     file.cbFinished(file.PathName, file.Result);
             }
+        }
+
+        private static string SandboxPath(string url)
+        {
+            return Application.persistentDataPath + "/" + url;
         }
 
         private void Work()
@@ -136,7 +141,7 @@ namespace calrivio
 
         private static bool Fetch(DownloadFile file, string url)
         {
-            string path = Application.persistentDataPath + "/" + file.PathName;
+            string path = SandboxPath(file.PathName);
             DownloadContext context = new DownloadContext();
             context.file = file;
             context.status = eDownloadStatus.Connecting;
@@ -146,7 +151,6 @@ namespace calrivio
                 context.request = (HttpWebRequest)WebRequest.Create(url);
                 context.response = (HttpWebResponse)context.request.GetResponse();
                 context.status = eDownloadStatus.Downloading;
-                context.prevTime = DateTime.Now;
                 using (context.reader = context.response.GetResponseStream())
                 using (context.writer = File.Create(path + ".download"))
                 {
@@ -159,7 +163,6 @@ namespace calrivio
                     }
                 }
                 File.Move(path + ".download", path, true);
-                context.speed = (float)(context.downloded / Math.Max(0.001, (DateTime.Now - context.prevTime).TotalSeconds));
                 context.status = eDownloadStatus.Finished;
             }
             catch (Exception e)

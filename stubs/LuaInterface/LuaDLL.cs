@@ -99,7 +99,7 @@ namespace LuaInterface
 
         public static void Push(IntPtr L, long n)
         {
-            LuaDLL.ToState(L).PushInteger(n);
+            LuaDLL.lua_pushinteger(L, n);
         }
     }
 }
