@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
 using calrivio;
@@ -167,5 +168,25 @@ public class AssetBundleObjectTests
 
         Assert.True(bundle.loaded);
         Assert.Null(bundle.assetBundle);
+    }
+
+    [Fact]
+    public void AReadGivenUpAfterAMinuteUnloadsTheBundleItStillProduces()
+    {
+        string path = m_Root + "/StreamingAssets/slow.bundle";
+        Directory.CreateDirectory(Path.GetDirectoryName(path));
+        Process.Start("mkfifo", path).WaitForExit();
+        AssetBundleObject bundle = Load("slow.bundle", false, "a");
+        AssetWorkerQuene.Me.Update();
+        AssetBundleCreateRequest request = (AssetBundleCreateRequest)typeof(AssetBundleObject)
+            .GetField("m_DownloadingBundle", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(bundle);
+
+        Time.skipped += 61.0f;
+        AssetWorkerQuene.Me.Update();
+        Assert.Equal(new[] { "a" }, m_Calls);
+        Assert.Null(bundle.assetBundle);
+        File.WriteAllBytes(path, Bytes);
+
+        Frames(() => request.isDone && request.assetBundle.bytes == null);
     }
 }

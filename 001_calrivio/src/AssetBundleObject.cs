@@ -177,6 +177,14 @@ namespace calrivio
                     {
                         m_LoadStartTime = -1.0f;
                         Debug.LogError(mUrl + " hasn't been loaded completely within 1 minute");
+                        // The read can't be stopped, so the bundle it still produces is unloaded.
+                        AssetBundleCreateRequest lateRequest = m_DownloadingBundle;
+                        lateRequest.completed += operation =>
+                        {
+                            if (lateRequest.assetBundle != null)
+                                lateRequest.assetBundle.Unload(true);
+                        };
+                        m_DownloadingBundle = null;
                         m_AssetBundle = null;
                         SetLoaded();
                         InvokeAsyncLoadCallBack();

@@ -60,6 +60,15 @@ namespace UnityEngine
             get { return m_Read.IsCompleted; }
         }
 
+        /// <summary>
+        /// Calls the handler once the read is done, at once when it is done already.
+        /// </summary>
+        public event System.Action<AssetBundleCreateRequest> completed
+        {
+            add { m_Read.ContinueWith(read => value(this)); }
+            remove { }
+        }
+
         public float progress
         {
             get { return isDone ? 1.0f : 0.0f; }

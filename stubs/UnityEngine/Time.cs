@@ -9,11 +9,16 @@ namespace UnityEngine
         private static readonly DateTime s_StartTime = Process.GetCurrentProcess().StartTime;
 
         /// <summary>
-        /// Seconds since the program started.
+        /// Seconds a test moves the clock forward by.
+        /// </summary>
+        public static float skipped;
+
+        /// <summary>
+        /// Seconds since the program started, plus those skipped.
         /// </summary>
         public static float realtimeSinceStartup
         {
-            get { return (float)(DateTime.Now - s_StartTime).TotalSeconds; }
+            get { return (float)(DateTime.Now - s_StartTime).TotalSeconds + skipped; }
         }
     }
 }
