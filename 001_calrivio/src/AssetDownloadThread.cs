@@ -124,12 +124,7 @@ namespace calrivio
                 }
 
                 for (int i = 0; i < file.Urls.Length && !file.Result; i++)
-                {
-                    file.Urls[i].count++;
-                    file.TryCount++;
                     file.Result = Fetch(file, file.Urls[i].url);
-                }
-                file.Downloaded = true;
 
                 lock (m_Waiting)
                 {
@@ -153,15 +148,7 @@ namespace calrivio
                 context.status = eDownloadStatus.Downloading;
                 using (context.reader = context.response.GetResponseStream())
                 using (context.writer = File.Create(path + ".download"))
-                {
-                    byte[] buffer = new byte[16384];
-                    int read;
-                    while ((read = context.reader.Read(buffer, 0, buffer.Length)) > 0)
-                    {
-                        context.writer.Write(buffer, 0, read);
-                        context.downloded += (uint)read;
-                    }
-                }
+                    context.reader.CopyTo(context.writer);
                 File.Move(path + ".download", path, true);
                 context.status = eDownloadStatus.Finished;
             }
