@@ -47,8 +47,7 @@ public class calrivioLuaFileProc_Zip : ILuaFileProc
 				continue;
 			}
 
-			var dest = zip.Extract(entry);
-			return dest;
+			return zip.Extract(entry);
 		}
 
 		return null;

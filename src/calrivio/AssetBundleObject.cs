@@ -85,7 +85,6 @@ namespace calrivio
 
         void realLoadAsync(Action callback, object userData, bool immReturn = false)
         {
-            DownloadCallback cbFinished = null;
             if (loaded)
             {
                 if (callback != null)
@@ -111,15 +110,12 @@ namespace calrivio
                     return;
                 }
 
-                if (cbFinished == null)
-                    cbFinished = delegate(string path, bool success)
-                    {
-                        // After the download the bundle path is resolved again, since the file may
-                        // now sit at a different local location.
-                        mUrl = AssetBundleManager.Me.Bundle_Path(Url);
-                    };
-
-                DownloadAsset(cbFinished);
+                DownloadAsset(delegate(string path, bool success)
+                {
+                    // After the download the bundle path is resolved again, since the file may
+                    // now sit at a different local location.
+                    mUrl = AssetBundleManager.Me.Bundle_Path(Url);
+                });
             }
         }
 
