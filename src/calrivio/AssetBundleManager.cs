@@ -13,19 +13,28 @@ namespace calrivio
         private static readonly Dictionary<string, HashSet<string>> s_CachedFileLists = new Dictionary<string, HashSet<string>>();
 
         /// <summary>
-        /// The full local path of a bundle, renamed where assets are: the sandbox copy, else the
-        /// streaming-assets copy, else the sandbox path, where a download puts it.
+        /// The full local path of a bundle, renamed where assets are: the local copy, else the
+        /// sandbox path, where a download puts it.
         /// </summary>
         public string Bundle_Path(string url)
         {
             string relativePath = "/" + AppReviewCheck.RenameAsset(url);
+            return FindLocalFile(relativePath) ?? Application.persistentDataPath + relativePath;
+        }
+
+        /// <summary>
+        /// The full path of the sandbox copy of a file, else of its streaming-assets copy; null when
+        /// neither is listed.
+        /// </summary>
+        public static string FindLocalFile(string relativePath)
+        {
             string sandboxPath = Application.persistentDataPath + relativePath;
             if (FileExistInCachedSandboxFileList(sandboxPath, true))
                 return sandboxPath;
             string streamingPath = Application.streamingAssetsPath + relativePath;
             if (FileExistInCachedBundleBinaryFileList(streamingPath, true))
                 return streamingPath;
-            return sandboxPath;
+            return null;
         }
 
         /// <summary>

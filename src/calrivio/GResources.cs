@@ -1,5 +1,4 @@
 using System.IO;
-using UnityEngine;
 
 namespace calrivio
 {
@@ -11,15 +10,8 @@ namespace calrivio
         /// </summary>
         public static byte[] LoadBinary(string name)
         {
-            string relativePath = "/" + AssetBinaryObject.binaryPath + "/" + name;
-            string path = Application.persistentDataPath + relativePath;
-            if (!AssetBundleManager.FileExistInCachedSandboxFileList(path, true))
-            {
-                path = Application.streamingAssetsPath + relativePath;
-                if (!AssetBundleManager.FileExistInCachedBundleBinaryFileList(path, true))
-                    return null;
-            }
-            return File.ReadAllBytes(path);
+            string path = AssetBundleManager.FindLocalFile("/" + AssetBinaryObject.binaryPath + "/" + name);
+            return path == null ? null : File.ReadAllBytes(path);
         }
     }
 }
